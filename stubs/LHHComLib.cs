@@ -26,6 +26,8 @@ namespace LHHComLib
         public ComboBoxHz2Py()
         {
             DisplayLayout = new UltraGridLayout();
+            // Its own binding context, so two lists bound to the same data select independently.
+            BindingContext = new BindingContext();
         }
 
         public event EventHandler ValueChanged;

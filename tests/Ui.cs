@@ -95,8 +95,10 @@ namespace WinCargo.Tests
                 }
                 form.Tag = "answered";
                 Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-                bool yesNo = form.Controls.Cast<Control>().Any(c => c is Button && ((Button)c).DialogResult == DialogResult.Yes);
-                form.DialogResult = yesNo ? Confirm : DialogResult.OK;
+                // Mono's message box returns what its button handlers set: answer through them.
+                bool yesNo = (MessageBoxButtons)form.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form) == MessageBoxButtons.YesNo;
+                string handler = !yesNo ? "OkClick" : Confirm == DialogResult.Yes ? "YesClick" : "NoClick";
+                form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
             }
         }
 
