@@ -64,9 +64,22 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 visiblePosition = value;
-                if (column.View != null && column.View.DataGridView != null)
-                    column.View.DisplayIndex = Math.Max(0, Math.Min(value, column.View.DataGridView.Columns.Count - 1));
+                if (column.View != null && column.View.DataGridView != null) MoveTo(column.View, value);
             }
+        }
+
+        /// <summary>
+        /// Shows the column at that position. Mono's DataGridView orders columns by DisplayIndex and
+        /// then by index, so the columns are sent to the end one by one in the wanted order.
+        /// </summary>
+        private static void MoveTo(DataGridViewColumn view, int position)
+        {
+            List<DataGridViewColumn> order = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in view.DataGridView.Columns) order.Add(c);
+            order.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            order.Remove(view);
+            order.Insert(Math.Max(0, Math.Min(position, order.Count)), view);
+            foreach (DataGridViewColumn c in order) c.DisplayIndex = order.Count;
         }
     }
 

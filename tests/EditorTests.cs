@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -208,6 +209,45 @@ namespace WinCargo.Tests
                     Assert.Contains("TruckBrandNumber:P1>P7@OP001", shown);
                     Assert.DoesNotContain(shown, s => s.StartsWith("TruckBillNo:"));
                 });
+            });
+        }
+
+        [Fact]
+        public void Print_OfANewBill_WritesItsFieldsToThePrinter()
+        {
+            Ui.Run(() =>
+            {
+                Db.Reset();
+                string[] outputs = { Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"), "/var/spool/cups-pdf/ANONYMOUS" };
+                DateTime started = DateTime.Now.AddSeconds(-1);
+                Screens.NewBill(Screens.OpenList(), f =>
+                {
+                    Ui.Get<UltraTextEditor>(f, "UTETruckBillNo").Text = "PRN42";
+                    f.UCCustomer.Value = "C001";
+                    f.UNETruckQuantity.Text = "3";
+                    f.UNEUnitPrice.Text = "1200.50";
+                    Ui.Click(f, "UBSave");
+                    ucUDDBPrint print = Ui.Get<ucUDDBPrint>(f, "UDDBPrint");
+                    Assert.Equal("WHERE TruckBillID ='" + f.id + "'", print.SPWhereString);
+                    Ui.When<PrintPreviewDialog>(d => { d.Document.Print(); d.Close(); });
+                    ((Button)print.Controls[0]).PerformClick();
+                });
+                string pdf = null;
+                for (int i = 0; i < 60 && pdf == null; i++)
+                {
+                    System.Threading.Thread.Sleep(500);
+                    pdf = outputs.Where(Directory.Exists).SelectMany(o => new DirectoryInfo(o).GetFiles("*.pdf"))
+                        .Where(p => p.LastWriteTime >= started).Select(p => p.FullName).FirstOrDefault();
+                }
+                Assert.NotNull(pdf);
+                System.Diagnostics.Process text = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -")
+                    { UseShellExecute = false, RedirectStandardOutput = true });
+                string printed = text.StandardOutput.ReadToEnd();
+                text.WaitForExit();
+                Assert.Contains("PRN42", printed);
+                Assert.Contains("ACME", printed);
+                Assert.Contains("3601.50", printed);
+                File.Delete(pdf);
             });
         }
     }

@@ -294,8 +294,9 @@ namespace RENRILIA.Base.WinMain
             }
             object item = list.Items[from];
             bool isChecked = list.GetItemChecked(from);
-            list.Items.RemoveAt(from);
-            list.Items.Insert(to, item);
+            list.Items[from] = list.Items[to];
+            list.SetItemChecked(from, list.GetItemChecked(to));
+            list.Items[to] = item;
             list.SetItemChecked(to, isChecked);
             list.SelectedIndex = to;
             UltraGridColumn column = order[from];
