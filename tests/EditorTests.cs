@@ -229,7 +229,7 @@ namespace WinCargo.Tests
                     Ui.Click(f, "UBSave");
                     ucUDDBPrint print = Ui.Get<ucUDDBPrint>(f, "UDDBPrint");
                     Assert.Equal("WHERE TruckBillID ='" + f.id + "'", print.SPWhereString);
-                    Ui.When<PrintPreviewDialog>(d => { d.Document.Print(); d.Close(); });
+                    Ui.When<Form>(d => { Ui.Pump(); d.Controls.OfType<UltraButton>().Single().PerformClick(); }, d => d.Text == "打印预览");
                     ((Button)print.Controls[0]).PerformClick();
                 });
                 string pdf = null;

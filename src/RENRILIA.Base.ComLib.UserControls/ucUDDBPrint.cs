@@ -12,8 +12,8 @@ namespace RENRILIA.Base.ComLib.UserControls
     /// <summary>
     /// The print button. It prints with the template of TemplateType, kept in the PrintTemplate
     /// table: the template's procedure fetches the record with SPWhereString, and the template's
-    /// title and fields ("Column=Caption;…") are laid out on a page shown in a print preview, from
-    /// which it prints to the default printer.
+    /// title and fields ("Column=Caption;…") are laid out on a page shown in a print preview, whose
+    /// button prints it to the default printer.
     /// </summary>
     public class ucUDDBPrint : UserControl
     {
@@ -61,7 +61,7 @@ namespace RENRILIA.Base.ComLib.UserControls
                 lines.Add(parts[1] + "：" + Helper.GetDBString(dtData.Rows[0][parts[0]]));
             }
             using (PrintDocument document = new PrintDocument())
-            using (PrintPreviewDialog dlg = new PrintPreviewDialog())
+            using (Form frmPreview = new Form())
             {
                 document.DocumentName = title;
                 document.PrintPage += delegate(object s, PrintPageEventArgs pe)
@@ -79,8 +79,28 @@ namespace RENRILIA.Base.ComLib.UserControls
                         }
                     }
                 };
-                dlg.Document = document;
-                dlg.ShowDialog();
+                // The preview with a button that prints to the default printer.
+                frmPreview.Text = "打印预览";
+                frmPreview.ClientSize = new Size(640, 720);
+                frmPreview.StartPosition = FormStartPosition.CenterParent;
+                PrintPreviewControl PPCPreview = new PrintPreviewControl();
+                PPCPreview.Dock = DockStyle.Fill;
+                PPCPreview.Document = document;
+                PPCPreview.Zoom = 0.75;
+                UltraButton UBPrintNow = new UltraButton();
+                UBPrintNow.Name = "UBPrintNow";
+                UBPrintNow.Text = "打印";
+                UBPrintNow.Dock = DockStyle.Top;
+                UBPrintNow.Click += delegate
+                {
+                    // The preview leaves its own controller on the document; printing needs the printer's.
+                    document.PrintController = new StandardPrintController();
+                    document.Print();
+                    frmPreview.Close();
+                };
+                frmPreview.Controls.Add(PPCPreview);
+                frmPreview.Controls.Add(UBPrintNow);
+                frmPreview.ShowDialog();
             }
         }
     }

@@ -37,7 +37,7 @@ namespace RENRILIA.Base.WinMain
         {
             this.Text = "WinCargo";
             this.IsMdiContainer = true;
-            this.ClientSize = new System.Drawing.Size(860, 620);
+            this.ClientSize = new System.Drawing.Size(940, 680);
             MenuStrip menu = new MenuStrip();
             menu.Items.Add("商品车运输单管理", null, delegate { OpenTruckBillList(); });
             this.MainMenuStrip = menu;
