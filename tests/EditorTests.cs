@@ -40,6 +40,25 @@ namespace WinCargo.Tests
         }
 
         [Fact]
+        public void Save_ThatTheDatabaseRefuses_SaysSoAndLogsTheError()
+        {
+            Ui.Run(() =>
+            {
+                Db.Reset();
+                Screens.NewBill(Screens.OpenList(), f =>
+                {
+                    Ui.Get<UltraTextEditor>(f, "UTETruckBillNo").Text = new string('N', 40);
+                    Ui.Click(f, "UBSave");
+                    Assert.Equal(new[] { "保存失败！" }, Ui.Messages);
+                    Assert.Equal("N", f.mode);
+                    Assert.False(Ui.Get<UltraButton>(f, "UBHistory").Enabled);
+                });
+                Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM TruckBill"));
+                Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ExceptionLog WHERE Message LIKE '%TruckBillNo%'"));
+            });
+        }
+
+        [Fact]
         public void FreightTotal_IsQuantityTimesPrice_ButNotWhileABillLoads()
         {
             Ui.Run(() =>
