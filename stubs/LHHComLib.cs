@@ -22,6 +22,7 @@ namespace LHHComLib
     {
         private Appearance appearance = new Appearance();
         private object lastValue;
+        private object lastItemValue;
 
         public ComboBoxHz2Py()
         {
@@ -131,6 +132,7 @@ namespace LHHComLib
             object value = Value;
             if (Equals(value, lastValue)) return;
             lastValue = value;
+            if (value != null) lastItemValue = value;
             if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
 
@@ -146,12 +148,17 @@ namespace LHHComLib
             RaiseIfValueChanged();
         }
 
-        /// <summary>Leaving with text that is in no item raises ItemNotInList.</summary>
+        /// <summary>
+        /// Leaving with text that is in no item raises ItemNotInList; a list limited to its items
+        /// then takes back its last value.
+        /// </summary>
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
-            if (Text != "" && !IsItemInList() && ItemNotInList != null)
-                ItemNotInList(this, new ValidationErrorEventArgs(Text));
+            if (Text == "" || IsItemInList()) return;
+            object previous = lastItemValue;
+            if (ItemNotInList != null) ItemNotInList(this, new ValidationErrorEventArgs(Text));
+            if (LimitToList && !IsItemInList()) Value = previous;
         }
 
         void ISupportInitialize.BeginInit() { }
