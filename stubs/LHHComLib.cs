@@ -27,8 +27,6 @@ namespace LHHComLib
         public ComboBoxHz2Py()
         {
             DisplayLayout = new UltraGridLayout();
-            // Its own binding context, so two lists bound to the same data select independently.
-            BindingContext = new BindingContext();
         }
 
         public event EventHandler ValueChanged;
@@ -95,15 +93,17 @@ namespace LHHComLib
         public void DataBind()
         {
             string text = Text;
-            base.DataSource = null;
-            base.DisplayMember = DisplayMember ?? "";
-            base.ValueMember = ValueMember ?? "";
-            base.DataSource = DataSource;
             DataView view = DataSource as DataView;
             if (view == null && DataSource is DataTable) view = ((DataTable)DataSource).DefaultView;
+            // The items are the rows as bound now, so a later change or reset of the data does not
+            // move the selection (a ComboBox bound to the view selects its first item on a reset).
+            base.DataSource = null;
+            base.DisplayMember = DisplayMember ?? "";
+            Items.Clear();
             List<KeyValuePair<string, DataGridViewColumn>> columns = new List<KeyValuePair<string, DataGridViewColumn>>();
             if (view != null)
             {
+                foreach (DataRowView row in view) Items.Add(row);
                 foreach (DataColumn column in view.Table.Columns)
                     columns.Add(new KeyValuePair<string, DataGridViewColumn>(column.ColumnName, null));
             }

@@ -154,6 +154,7 @@ namespace WinCargo.Tests
                     Assert.Equal(new[] { "系统中不存在该车辆品牌，要添加吗？", "保存成功！" }, Ui.Messages);
                     Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM HelperCode WHERE HelperCodeName='Honda' AND HelperCodeTypeID='HCT101'"));
                     Assert.True(f.UCTruckBrand.IsItemInList());
+                    Assert.Null(f.UCCustomer.Value);
 
                     f.UCTruckModel.Text = "Civic";
                     Screens.Leave(f.UCTruckModel, f.UCTruckBrand);
