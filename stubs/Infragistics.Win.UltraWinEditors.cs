@@ -12,7 +12,6 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public ValidationErrorEventArgs(object invalidValue) { InvalidValue = invalidValue; }
         public object InvalidValue { get; private set; }
-        public bool RetainFocus { get; set; }
     }
 
     public class UltraTextEditor : TextBox, ISupportInitialize

@@ -126,9 +126,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly List<UltraGridColumn> columns = new List<UltraGridColumn>();
 
-        public int Count { get { return columns.Count; } }
-        public UltraGridColumn this[int index] { get { return columns[index]; } }
-
         public UltraGridColumn this[string key]
         {
             get
@@ -158,11 +155,9 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UltraGridBand(string key, int parentIndex)
         {
-            Key = key;
             Columns = new ColumnsCollection();
         }
 
-        public string Key { get; private set; }
         public ColumnsCollection Columns { get; private set; }
         public bool ColHeadersVisible { get; set; }
         public string SummaryFooterCaption { get; set; }
@@ -305,7 +300,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal DataGridViewRow View { get; private set; }
         public CellsCollection Cells { get; private set; }
         public Appearance Appearance { get; set; }
-        public int Index { get { return View != null ? View.Index : -1; } }
     }
 
     /// <summary>A group-by header row; this stand-in does not group, so it never makes one.</summary>
