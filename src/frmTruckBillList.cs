@@ -158,6 +158,7 @@ namespace RENRILIA.Special.WinCargo
             frmTBMng.DataChanged +=new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler(this.Fefresh);
             frmTBMng.mode = "N";
             frmTBMng.ShowDialog();
+            frmTBMng.Dispose();
         }
 
         private void UBModify_Click(object sender, System.EventArgs e)
@@ -172,6 +173,7 @@ namespace RENRILIA.Special.WinCargo
 					frmTBMng.DataChanged +=new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler(this.Fefresh);
                     frmTBMng.id = UGList.ActiveRow.Cells["TruckBillID"].Value.ToString();
 					frmTBMng.ShowDialog();
+					frmTBMng.Dispose();
 				}
 				else
 				{

@@ -505,6 +505,7 @@ namespace RENRILIA.Special.WinCargo
                 frmDHV.parm1 = "TruckBill";
                 frmDHV.parm2 = this.id;
                 frmDHV.ShowDialog();
+                frmDHV.Dispose();
             }
         }
 
