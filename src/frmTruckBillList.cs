@@ -77,14 +77,14 @@ namespace RENRILIA.Special.WinCargo
 				CustomerIDWhere =
                 string.Format("tb.{0}='{1}'", "CustomerID", SqlValue(UCCustomer.Value));
 
-			// The range covers whole days, from midnight of the begin date up to 23:59 of the end
-			// date.
+			// The range covers whole days, from midnight of the begin date up to 23:59:59 of the end
+			// date. An empty date leaves that end of the range open.
 			if (GHelper.GetDBString(UOSTimeManner.Value)=="All")
 				TimeWhere =
                 "1=1" ;
 			else
 				TimeWhere =
-                string.Format("tb.{0} between '{1:yyyy-MM-dd 00:00}' and '{2:yyyy-MM-dd 23:59}'", "CreateTime", UDTEBeginDate.Value, UDTEEndDate.Value);
+                string.Format("tb.{0} between '{1:yyyy-MM-dd 00:00}' and '{2:yyyy-MM-dd 23:59:59}'", "CreateTime", UDTEBeginDate.Value ?? DateTime.MinValue, UDTEEndDate.Value ?? DateTime.MaxValue);
 
 			// Unless voided bills are included, only bills with status Normal are listed.
 			if (UCEIsIncludeDisabled.Checked == true)

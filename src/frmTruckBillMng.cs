@@ -286,8 +286,9 @@ namespace RENRILIA.Special.WinCargo
 					RENRILIA.Base.WinMain.Helper.MsgError("保存失败！");
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				Helper.MsgError("程序出错！" + ex);
 			}
 		}
 

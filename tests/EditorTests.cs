@@ -52,6 +52,13 @@ namespace WinCargo.Tests
                     Assert.Equal(new[] { "保存失败！" }, Ui.Messages);
                     Assert.Equal("N", f.mode);
                     Assert.False(Ui.Get<UltraButton>(f, "UBHistory").Enabled);
+
+                    Ui.Get<UltraTextEditor>(f, "UTETruckBillNo").Text = "TB1";
+                    Ui.Get<UltraTextEditor>(f, "UTEOtherFee").Text = "abc";
+                    Ui.Click(f, "UBSave");
+                    Assert.Equal(2, Ui.Messages.Count);
+                    Assert.StartsWith("程序出错！", Ui.Messages[1]);
+                    Assert.Equal("N", f.mode);
                 });
                 Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM TruckBill"));
                 Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM ExceptionLog WHERE Message LIKE '%TruckBillNo%'"));
