@@ -155,7 +155,7 @@ namespace RENRILIA.Special.WinCargo
         {
             frmTruckBillMng frmTBMng = new frmTruckBillMng();
             // Subscribed before the dialog opens so saves made in it update this list.
-            frmTBMng.DataChanged +=new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler(this.Fefresh);
+            frmTBMng.DataChanged +=new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler(this.Refresh);
             frmTBMng.mode = "N";
             frmTBMng.ShowDialog();
             frmTBMng.Dispose();
@@ -170,7 +170,7 @@ namespace RENRILIA.Special.WinCargo
                 {
 					frmTruckBillMng frmTBMng = new frmTruckBillMng();
 					frmTBMng.mode = "M";
-					frmTBMng.DataChanged +=new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler(this.Fefresh);
+					frmTBMng.DataChanged +=new RENRILIA.Base.WinMain.frmBaseMng.DataChangedEventHandler(this.Refresh);
                     frmTBMng.id = UGList.ActiveRow.Cells["TruckBillID"].Value.ToString();
 					frmTBMng.ShowDialog();
 					frmTBMng.Dispose();
@@ -220,7 +220,7 @@ namespace RENRILIA.Special.WinCargo
         {
             Helper.DoUGLayoutSave(UGList);
         }
-        public void Fefresh(string id)
+        public void Refresh(string id)
         {
             try
             {
