@@ -60,7 +60,6 @@ namespace RENRILIA.Special.WinCargo
         private string GetWhereString()
         {
             string whereString;
-            string TimeManner = "";
             string CustomerIDWhere = "";
             string TimeWhere = "";
             string IsIncludeDisabledWhere = "";
@@ -69,9 +68,7 @@ namespace RENRILIA.Special.WinCargo
             string PayStatusWhere = "";
             string TruckBillIDWhere = "";
 
-            bool visible = GHelper.GetDBString(UCCustomer.Value) != "";
-
-			if (!visible)
+			if (GHelper.GetDBString(UCCustomer.Value) == "")
 				CustomerIDWhere = "1=1" ;
 			else
 				CustomerIDWhere =
